@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Description;
+using System.Web.Services.Protocols;
+using System.Web.Services.Configuration;
+using System.Xml.Serialization;
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
+public sealed class DataSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal DataSetCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+
+    /// <remarks/>
+    public System.Data.DataSet GetDataSet() {
+        this.RaiseExceptionIfNecessary();
+        return ((System.Data.DataSet)(this.results[0]));
+    }
+}
