@@ -1243,7 +1243,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetFileSizeOperationCompleted(object arg) {
         if ((this.getFileSizeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getFileSizeCompleted(this, new ConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFileSizeCompleted(this, new LongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1272,7 +1272,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetFolderFilesOperationCompleted(object arg) {
         if ((this.getFolderFilesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getFolderFilesCompleted(this, new NotifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFolderFilesCompleted(this, new StringArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1301,7 +1301,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnDeleteFolderOperationCompleted(object arg) {
         if ((this.deleteFolderCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deleteFolderCompleted(this, new ImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteFolderCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1332,7 +1332,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnCreateFileOperationCompleted(object arg) {
         if ((this.createFileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.createFileCompleted(this, new GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createFileCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1363,7 +1363,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnWriteOrAppendFileOperationCompleted(object arg) {
         if ((this.writeOrAppendFileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.writeOrAppendFileCompleted(this, new ExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.writeOrAppendFileCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1425,7 +1425,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnReadFileOperationCompleted(object arg) {
         if ((this.readFileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.readFileCompleted(this, new ReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.readFileCompleted(this, new ScanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1485,7 +1485,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
         if ((this.createBlockFileCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.createBlockFileCompleted(this, new CreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createBlockFileCompleted(this, new IntResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1545,7 +1545,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnCopyFileOperationCompleted(object arg) {
         if ((this.copyFileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.copyFileCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.copyFileCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1578,7 +1578,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
         if ((this.insertPictureToWordFileCompleted != null))
         {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.insertPictureToWordFileCompleted(this, new ArchiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.insertPictureToWordFileCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1609,7 +1609,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnInsertPictureToExcelFileOperationCompleted(object arg) {
         if ((this.insertPictureToExcelFileCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.insertPictureToExcelFileCompleted(this, new TextResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.insertPictureToExcelFileCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1696,7 +1696,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetSafeDogStringOperationCompleted(object arg) {
         if ((this.getSafeDogStringCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getSafeDogStringCompleted(this, new StringResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getSafeDogStringCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1779,7 +1779,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnCheckDBConnectionOperationCompleted(object arg) {
         if ((this.checkDbConnectionCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.checkDbConnectionCompleted(this, new SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.checkDbConnectionCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1810,7 +1810,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnRunSelectDataSet1OperationCompleted(object arg) {
         if ((this.runSelectDataSet1Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.runSelectDataSet1Completed(this, new UploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.runSelectDataSet1Completed(this, new DataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1903,7 +1903,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnRunSelectDataTable2OperationCompleted(object arg) {
         if ((this.runSelectDataTable2Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.runSelectDataTable2Completed(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.runSelectDataTable2Completed(this, new TableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1932,7 +1932,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExists1OperationCompleted(object arg) {
         if ((this.exists1Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.exists1Completed(this, new InfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.exists1Completed(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -1994,7 +1994,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecuteScalar1OperationCompleted(object arg) {
         if ((this.executeScalar1Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.executeScalar1Completed(this, new SubmitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeScalar1Completed(this, new ObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2090,7 +2090,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecuteExistAndUpdateOperationCompleted(object arg) {
         if ((this.executeExistAndUpdateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.executeExistAndUpdateCompleted(this, new ResetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeExistAndUpdateCompleted(this, new IntResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2181,7 +2181,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecuteUpdateSql2OperationCompleted(object arg) {
         if ((this.executeUpdateSql2Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.executeUpdateSql2Completed(this, new DisconnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeUpdateSql2Completed(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2212,7 +2212,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecuteUpdateSql3OperationCompleted(object arg) {
         if ((this.executeUpdateSql3Completed != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.executeUpdateSql3Completed(this, new StatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeUpdateSql3Completed(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2243,7 +2243,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecuteUpdateSql_AllTrueOperationCompleted(object arg) {
         if ((this.executeUpdateSqlAllTrueCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.executeUpdateSqlAllTrueCompleted(this, new BoolResultCompletedEventArgs2(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeUpdateSqlAllTrueCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2305,7 +2305,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnExecStoredProcedureReturnStringOperationCompleted(object arg) {
         if ((this.execStoredProcedureReturnStringCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.execStoredProcedureReturnStringCompleted(this, new CountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.execStoredProcedureReturnStringCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2334,7 +2334,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnBackupDataBaseOperationCompleted(object arg) {
         if ((this.backupDataBaseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.backupDataBaseCompleted(this, new SaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.backupDataBaseCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2363,7 +2363,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnRevertDataBaseOperationCompleted(object arg) {
         if ((this.revertDataBaseCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.revertDataBaseCompleted(this, new FlagResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.revertDataBaseCompleted(this, new BoolResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2392,7 +2392,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetSystemVersionOperationCompleted(object arg) {
         if ((this.getSystemVersionCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getSystemVersionCompleted(this, new StoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getSystemVersionCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2479,7 +2479,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetUpdateFilePaths_SDOperationCompleted(object arg) {
         if ((this.getUpdateFilePathsSdCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getUpdateFilePathsSdCompleted(this, new BatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getUpdateFilePathsSdCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2508,7 +2508,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnGetUpdateFilePaths_ScannerProviderOperationCompleted(object arg) {
         if ((this.getUpdateFilePathsScannerProviderCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getUpdateFilePathsScannerProviderCompleted(this, new PrintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getUpdateFilePathsScannerProviderCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -2535,7 +2535,7 @@ public sealed class StorageServiceClient : System.Web.Services.Protocols.SoapHtt
     private void OnTestOperationCompleted(object arg) {
         if ((this.testCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.testCompleted(this, new FetchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.testCompleted(this, new StringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Description;
+using System.Web.Services.Protocols;
+using System.Web.Services.Configuration;
+using System.Xml.Serialization;
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
+public sealed class ScanCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal ScanCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    /// <remarks/>
+    public byte[] GetScan() {
+        this.RaiseExceptionIfNecessary();
+        return ((byte[])(this.results[0]));
+    }
+}
