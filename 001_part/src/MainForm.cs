@@ -206,7 +206,7 @@ public sealed class MainForm : Form
         }
         finally
         {
-            this.toolProcess.Value = 1;
+            this.toolProcess.Value = 0;
             this.toolProcess.Visible = false;
             this.Cursor = Cursors.Default;
         }

@@ -54,18 +54,24 @@ public class DatabaseManageJobTests
     {
         JobProcess.Run(this, () =>
         {
-            MainForm form = ShowForm();
-            Field<TextBox>(form, "textBoxFilesPath").Text = BackupRoot;
             string backup = Path.Combine(BackupRoot, DateTime.Now.ToString("yyMMdd") + "_RALBEVEL");
-            using (DialogAnswers answers = new DialogAnswers(DialogResult.Yes, DialogResult.OK))
-            {
-                Click(form, "buttonBackup");
-                Assert.Equal(new[] { "是否确定要做数据备份？", "备份成功！" }, answers.Texts);
-            }
+            Assert.Equal(new[] { "是否确定要做数据备份？", "备份成功！" }, BackUpIntoBackupRoot());
             Assert.Equal(File.ReadAllText(VersionFile), File.ReadAllText(Path.Combine(backup, "VersionID.xml")));
             Assert.Equal(File.ReadAllText(Path.Combine(LocalDatabase, "Images", "Readme.txt")),
                 File.ReadAllText(Path.Combine(backup, "LocalDatabase", "Images", "Readme.txt")));
             Assert.Equal(new[] { backup }, File.ReadAllLines(BackupList));
+        });
+    }
+
+    [Fact]
+    public void Backup_of_an_empty_local_database_ends_without_an_error()
+    {
+        JobProcess.Run(this, () =>
+        {
+            Directory.Delete(LocalDatabase, true);
+            Directory.CreateDirectory(LocalDatabase);
+            Assert.Equal(new[] { "是否确定要做数据备份？", "备份成功！" }, BackUpIntoBackupRoot());
+            Assert.Single(File.ReadAllLines(BackupList));
         });
     }
 
@@ -229,6 +235,20 @@ public class DatabaseManageJobTests
             Assert.Equal(3, helps.Length);
             Assert.All(helps, help => Assert.Equal("694775522", help.Controls[0].Text));
         });
+    }
+
+    /// <summary>
+    /// Clicks Backup with BackupRoot chosen, confirms, and returns the messages it shows.
+    /// </summary>
+    private static string[] BackUpIntoBackupRoot()
+    {
+        MainForm form = ShowForm();
+        Field<TextBox>(form, "textBoxFilesPath").Text = BackupRoot;
+        using (DialogAnswers answers = new DialogAnswers(DialogResult.Yes, DialogResult.OK))
+        {
+            Click(form, "buttonBackup");
+            return answers.Texts.ToArray();
+        }
     }
 
     /// <summary>
