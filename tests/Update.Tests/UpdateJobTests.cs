@@ -25,7 +25,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             AppRunner.gy();
             AssertMainProgramStarted();
             Assert.Empty(Application.OpenForms);
@@ -37,7 +37,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             using (StartServer("3", "Client.cfg-1217660004Release.txt", "Client.cfg", "Release.txt"))
             {
                 RunMainForm();
@@ -53,7 +53,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             using (StartServer("0", "Client.cfg-1217660004Release.txt", "Client.cfg", "Release.txt"))
             {
                 RunMainForm();
@@ -69,7 +69,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             File.WriteAllText(Path.Combine(Application.StartupPath, "-1217660107"), "scanner\r\n");
             using (StartServer("3", "Client.cfg", "Client.cfg", "Scanner.cfg"))
             {
@@ -86,7 +86,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             MainForm form;
             using (StartServer("3", "-1217660810 no list", "Client.cfg"))
             {
@@ -103,7 +103,7 @@ public class UpdateJobTests
     {
         JobProcess.Run(this, () =>
         {
-            PlaceMainProgram("old");
+            PlaceMainProgram();
             MainForm form;
             using (StartServer("3", "Missing.cfg-1217660004Release.txt", "Release.txt"))
             {
@@ -145,20 +145,20 @@ public class UpdateJobTests
     /// <summary>
     /// Puts the main-program stand-in where Update starts it, beside an old copy of Client.cfg.
     /// </summary>
-    private static void PlaceMainProgram(string oldClientConfig)
+    private static void PlaceMainProgram()
     {
         Directory.CreateDirectory(MainFolder);
         string program = Path.Combine(MainFolder, "-1217660751");
         File.Copy(Path.Combine(Application.StartupPath, "main-program.sh"), program);
         Process.Start("chmod", "+x \"" + program + "\"").WaitForExit();
-        File.WriteAllText(Path.Combine(MainFolder, "Client.cfg"), oldClientConfig);
+        File.WriteAllText(Path.Combine(MainFolder, "Client.cfg"), "old");
     }
 
     /// <summary>
     /// Starts the storage stand-in at the service URL's address, reporting version and list, and
     /// holding "new NAME" for each name in files.
     /// </summary>
-    internal static HttpListener StartServer(string version, string list, params string[] files)
+    private static HttpListener StartServer(string version, string list, params string[] files)
     {
         Directory.CreateDirectory(Path.Combine(StorageFolder, "Update"));
         File.WriteAllText(Path.Combine(StorageFolder, "SystemVersion.txt"), version);
