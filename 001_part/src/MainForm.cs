@@ -175,9 +175,8 @@ public sealed class MainForm : Form
                     // Appends a six-digit yyMMdd stamp plus "_RALBEVEL". Two backups on the same
                     // day share a folder, overwrite its files and add a duplicate list line.
                     fileName = Path.Combine(fileName, DateTime.Now.ToString("yyMMdd") + "_RALBEVEL");
-                    // Marker first; the database is copied only if it succeeded. The folder is
-                    // appended to the list either way, and the loaders later hide folders lacking
-                    // either part.
+                    // Marker first; the database is copied and the folder listed only if it
+                    // succeeded.
                     OperationResult result = this.WriteBackupMarker(fileName);
                     if (result.bk)
                     {
@@ -186,6 +185,7 @@ public sealed class MainForm : Form
                     else
                     {
                         MessageBox.Show(result.bl, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
                     }
                     // Append mode creates the list file if it is missing. The Config folder must
                     // already exist, or this throws.
@@ -703,7 +703,7 @@ public sealed class MainForm : Form
         this.toolProcess.AutoSize = false;
         this.toolProcess.Name = "toolProcess";
         this.toolProcess.Size = new Size(0x348, 0x10);
-        this.toolProcess.Style = ProgressBarStyle.Marquee;
+        this.toolProcess.Style = ProgressBarStyle.Blocks;
         base.AutoScaleDimensions = new SizeF(6f, 12f);
         base.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = Color.White;

@@ -76,6 +76,23 @@ public class DatabaseManageJobTests
     }
 
     [Fact]
+    public void Backup_stops_when_the_version_file_cannot_be_read_and_lists_nothing()
+    {
+        JobProcess.Run(this, () =>
+        {
+            string[] texts;
+            using (new FileStream(VersionFile, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                texts = BackUpIntoBackupRoot();
+            }
+            Assert.Equal("是否确定要做数据备份？", texts[0]);
+            Assert.StartsWith("备份VersionID.xml出错:", texts.Last());
+            Assert.Equal(2, texts.Length);
+            Assert.Empty(File.ReadAllLines(BackupList));
+        });
+    }
+
+    [Fact]
     public void Backup_without_a_folder_asks_for_one_and_writes_nothing()
     {
         JobProcess.Run(this, () =>
