@@ -39,6 +39,7 @@ public sealed class MainForm : System.Windows.Forms.Form
             string mainAPPName = StringLookup.ih(-1217660751);
             string appName = StringLookup.ih(-1217660711);
             foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())
+            using (p)
             {
                 if ((p.ProcessName.ToLower() + StringLookup.ih(-1217660735)) == mainAPPName.ToLower()
                     || (p.ProcessName.ToLower() + StringLookup.ih(-1217660735)) == appName.ToLower())
@@ -77,6 +78,7 @@ public sealed class MainForm : System.Windows.Forms.Form
         {
             string appName = StringLookup.ih(-1217660751);
             foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcesses())
+            using (p)
             {
                 if ((p.ProcessName.ToLower() + StringLookup.ih(-1217660735)) == appName.ToLower())
                 {
@@ -127,7 +129,7 @@ public sealed class MainForm : System.Windows.Forms.Form
             if (!string.IsNullOrEmpty(version))
             {
                 string filepath;
-                int versionValue;
+                Version versionValue;
                 System.Diagnostics.FileVersionInfo fvi;
                 byte[] buffer;
                 FileStream stream2;
@@ -143,8 +145,9 @@ public sealed class MainForm : System.Windows.Forms.Form
                 index = fvi.FileBuildPart;
                 var build = index.ToString();
 
-                versionValue = Convert.ToInt16(Major + minor + build);
-                if (Convert.ToInt16(version.Replace(StringLookup.ih(-1217660919), string.Empty)) > versionValue)
+                versionValue = new Version(Major + "." + minor + "." + build);
+                string[] versionParts = version.Split(new string[] { StringLookup.ih(-1217660919) }, StringSplitOptions.None);
+                if (new Version(string.Join(".", versionParts) + (versionParts.Length == 1 ? ".0" : string.Empty)) > versionValue)
                 {
                     this.statusLabel.Text = StringLookup.ih(-1217660927);
                     this.KillRunningApps();

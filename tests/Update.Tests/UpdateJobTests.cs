@@ -9,9 +9,10 @@ using Xunit;
 
 /// <summary>
 /// Update's jobs from its own start. With the string stand-in the hidden strings read as their keys:
-/// the list is split on "-1217660004", each name is asked for with "-1217660012" after it, the error
-/// mark is "-1217660810", the config file is "-1217660107" and the main program is "-1217660751"
-/// in the folder named after the program's own followed by "-1217660897".
+/// the version's parts are split on "-1217660919", the list on "-1217660004", each name is asked for
+/// with "-1217660012" after it, the error mark is "-1217660810", the config file is "-1217660107" and
+/// the main program is "-1217660751" in the folder named after the program's own followed by
+/// "-1217660897".
 /// </summary>
 public class UpdateJobTests
 {
@@ -45,6 +46,20 @@ public class UpdateJobTests
             Assert.Equal("new Client.cfg", File.ReadAllText(Path.Combine(MainFolder, "Client.cfg")));
             Assert.Equal("new Release.txt", File.ReadAllText(Path.Combine(MainFolder, "Release.txt")));
             AssertMainProgramStarted();
+        });
+    }
+
+    [Fact]
+    public void A_newer_version_with_a_large_build_part_downloads_too()
+    {
+        JobProcess.Run(this, () =>
+        {
+            PlaceMainProgram();
+            using (StartServer("1-12176609192-12176609191234", "Release.txt", "Release.txt"))
+            {
+                RunMainForm();
+            }
+            Assert.Equal("new Release.txt", File.ReadAllText(Path.Combine(MainFolder, "Release.txt")));
         });
     }
 
