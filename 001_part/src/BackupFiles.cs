@@ -6,19 +6,19 @@ public static class BackupFiles
     /// <summary>
     /// Copies one file over the target, creating the target's folder.
     /// </summary>
-    public static OperationResult hd(string source, string target)
+    public static OperationResult CopyFile(string source, string target)
     {
         OperationResult result = new OperationResult();
         try
         {
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Copy(source, target, true);
-            result.bk = true;
+            result.Succeeded = true;
         }
         catch (Exception exception)
         {
-            result.bk = false;
-            result.bl = exception.Message;
+            result.Succeeded = false;
+            result.Message = exception.Message;
         }
         return result;
     }
@@ -26,7 +26,7 @@ public static class BackupFiles
     /// <summary>
     /// Removes the folder with all it holds.
     /// </summary>
-    public static void hf(string folder)
+    public static void DeleteFolder(string folder)
     {
         if (Directory.Exists(folder))
         {
@@ -37,7 +37,7 @@ public static class BackupFiles
     /// <summary>
     /// Creates the folder again, empty.
     /// </summary>
-    public static void he(string folder)
+    public static void CreateFolder(string folder)
     {
         Directory.CreateDirectory(folder);
     }

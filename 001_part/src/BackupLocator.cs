@@ -6,7 +6,7 @@ public sealed class BackupLocator
     /// <summary>
     /// The path of the system's VersionID.xml beside the program, or string.Empty when there is none.
     /// </summary>
-    public string ja()
+    public string GetVersionFilePath()
     {
         string path = Path.Combine(Application.StartupPath, "VersionID.xml");
         return File.Exists(path) ? path : string.Empty;

@@ -8,7 +8,7 @@ public sealed class DiskSpaceChecker
     /// <summary>
     /// The number of files and subfolders under LocalDatabase.
     /// </summary>
-    public long hh()
+    public long CountDatabaseEntries()
     {
         return Directory.GetFileSystemEntries(this.localDatabasePath, "*", SearchOption.AllDirectories).LongLength;
     }
@@ -16,7 +16,7 @@ public sealed class DiskSpaceChecker
     /// <summary>
     /// Whether the drive that holds LocalDatabase has free space for a copy of it.
     /// </summary>
-    public bool jk()
+    public bool HasSpaceForCopy()
     {
         long size = 0;
         foreach (string file in Directory.GetFiles(this.localDatabasePath, "*", SearchOption.AllDirectories))

@@ -4,7 +4,7 @@ public sealed class EnvironmentChecker
     /// Whether the server's data has been cleared: the storage service reports an empty folder.
     /// False when the service can't be reached.
     /// </summary>
-    public bool bg()
+    public bool IsServerDataCleared()
     {
         try
         {

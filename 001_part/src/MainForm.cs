@@ -76,9 +76,9 @@ public sealed class MainForm : Form
             this.toolProcess.Visible = true;
             this.Cursor = Cursors.WaitCursor;
             this.toolProcess.Maximum = 100;
-            // When server clearing is requested and bg fails, only the warning is shown; no data
-            // is touched and no success message appears.
-            if (this.checkClearOnLineData.Checked && !new EnvironmentChecker().bg())
+            // When server clearing is requested and the server's data is not cleared, only the warning
+            // is shown; no data is touched and no success message appears.
+            if (this.checkClearOnLineData.Checked && !new EnvironmentChecker().IsServerDataCleared())
             {
                 MessageBox.Show("您选择了清空服务器上的数据，但服务器数据按已经删除完了，\r\n请先到服务器检查，如操作失败或网断开，要重新启动主服因和文件服务器\r\n再重新清空服务器上的数据，否则不能同生产机上的数据和服务器\r\n内的数据进行保持一致!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -90,15 +90,15 @@ public sealed class MainForm : Form
                 if (this.checkUpdateService.Checked || this.checkClearOnLineData.Checked)
                 {
                     DiskSpaceChecker checker = new DiskSpaceChecker();
-                    if (checker.jk())
+                    if (checker.HasSpaceForCopy())
                     {
                         this.toolProcess.Value = 40;
                         this.toolProcess.Focus();
                         string watchPath = this.localDatabasePath;
-                        BackupFiles.hf(watchPath);
+                        BackupFiles.DeleteFolder(watchPath);
                         this.toolProcess.Value = 80;
                         this.toolProcess.Focus();
-                        BackupFiles.he(watchPath);
+                        BackupFiles.CreateFolder(watchPath);
                         this.toolProcess.Value = 90;
                         this.toolProcess.Focus();
                     }
@@ -171,20 +171,20 @@ public sealed class MainForm : Form
                     this.Cursor = Cursors.WaitCursor;
                     // One step per copied file or subfolder, capped at this maximum. A value
                     // outside Int32 range throws and is reported as a backup failure.
-                    this.toolProcess.Maximum = Convert.ToInt32(new DiskSpaceChecker().hh());
+                    this.toolProcess.Maximum = Convert.ToInt32(new DiskSpaceChecker().CountDatabaseEntries());
                     // Appends a six-digit yyMMdd stamp plus "_RALBEVEL". Two backups on the same
                     // day share a folder, overwrite its files and add a duplicate list line.
                     fileName = Path.Combine(fileName, DateTime.Now.ToString("yyMMdd") + "_RALBEVEL");
                     // Marker first; the database is copied and the folder listed only if it
                     // succeeded.
                     OperationResult result = this.WriteBackupMarker(fileName);
-                    if (result.bk)
+                    if (result.Succeeded)
                     {
                         this.CopyDirectory(this.localDatabasePath, Path.Combine(fileName, "LocalDatabase"));
                     }
                     else
                     {
-                        MessageBox.Show(result.bl, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(result.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                     // Append mode creates the list file if it is missing. The Config folder must
@@ -213,28 +213,28 @@ public sealed class MainForm : Form
     }
 
     /// <summary>
-    /// When ja returns an empty string nothing is copied, and the new OperationResult is returned
-    /// as constructed.
+    /// When GetVersionFilePath returns an empty string nothing is copied, and the new
+    /// OperationResult is returned as constructed.
     /// </summary>
     public OperationResult WriteBackupMarker(string filepath)
     {
         OperationResult result = new OperationResult();
         try
         {
-            string str = new BackupLocator().ja();
+            string str = new BackupLocator().GetVersionFilePath();
             if (str != string.Empty)
             {
-                result = BackupFiles.hd(str, Path.Combine(filepath, "VersionID.xml"));
-                if (!result.bk)
+                result = BackupFiles.CopyFile(str, Path.Combine(filepath, "VersionID.xml"));
+                if (!result.Succeeded)
                 {
-                    result.bl = "备份VersionID.xml出错:" + result.bl;
+                    result.Message = "备份VersionID.xml出错:" + result.Message;
                 }
             }
         }
         catch (Exception exception)
         {
-            result.bk = false;
-            result.bl = "备份VersionID.xml出错:" + exception.Message;
+            result.Succeeded = false;
+            result.Message = "备份VersionID.xml出错:" + exception.Message;
         }
         return result;
     }
@@ -267,15 +267,15 @@ public sealed class MainForm : Form
                                 this.Cursor = Cursors.WaitCursor;
                                 this.statusStrip.Visible = true;
                                 this.toolProcess.Maximum = 100;
-                                // Despite the name, this copies the backup's VersionID.xml; its hd
+                                // Despite the name, this copies the backup's VersionID.xml; its CopyFile
                                 // arguments are the reverse of WriteBackupMarker's. If it fails,
                                 // the database folder is left untouched.
                                 OperationResult result = this.ValidateBackupFolder(Path.Combine(path, "VersionID.xml"));
-                                if (result.bk)
+                                if (result.Succeeded)
                                 {
                                     this.toolProcess.Value = 2;
                                     this.statusStrip.Refresh();
-                                    BackupFiles.hf(this.localDatabasePath);
+                                    BackupFiles.DeleteFolder(this.localDatabasePath);
                                     path = Path.Combine(path, "LocalDatabase");
                                     this.CopyDirectory(path, this.localDatabasePath);
                                     this.toolProcess.Value = this.toolProcess.Maximum;
@@ -283,7 +283,7 @@ public sealed class MainForm : Form
                                 }
                                 else
                                 {
-                                    MessageBox.Show(result.bl, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                    MessageBox.Show(result.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 }
                                 // The form closes after either outcome, so a failed version
                                 // restore also ends the session.
@@ -312,17 +312,17 @@ public sealed class MainForm : Form
         OperationResult result = new OperationResult();
         try
         {
-            string str = new BackupLocator().ja();
-            result = BackupFiles.hd(filepath, str);
-            if (!result.bk)
+            string str = new BackupLocator().GetVersionFilePath();
+            result = BackupFiles.CopyFile(filepath, str);
+            if (!result.Succeeded)
             {
-                result.bl = "恢复VersionID.xml出错:" + result.bl;
+                result.Message = "恢复VersionID.xml出错:" + result.Message;
             }
         }
         catch (Exception exception)
         {
-            result.bk = false;
-            result.bl = "恢复VersionID.xml出错:" + exception.Message;
+            result.Succeeded = false;
+            result.Message = "恢复VersionID.xml出错:" + exception.Message;
         }
         return result;
     }

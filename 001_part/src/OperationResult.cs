@@ -1,8 +1,8 @@
 /// <summary>
-/// The outcome of one backup step: bk tells whether it succeeded, bl holds the message.
+/// The outcome of one backup step: Succeeded tells whether it succeeded, Message holds the message.
 /// </summary>
 public sealed class OperationResult
 {
-    public bool bk;
-    public string bl = string.Empty;
+    public bool Succeeded;
+    public string Message = string.Empty;
 }
