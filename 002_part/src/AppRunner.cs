@@ -6,7 +6,7 @@ internal static class AppRunner
     /// <summary>
     /// Starts the program: runs MainForm only while ExpiryGuard allows it.
     /// </summary>
-    public static void gy()
+    public static void Run()
     {
         if (!ExpiryGuard.CheckExpiry())
         {

@@ -174,7 +174,7 @@ public sealed class MainForm : System.Windows.Forms.Form
                         {
                             if (!string.IsNullOrEmpty(str4))
                             {
-                                string remotePath = PathResolver.mb(str4 + StringLookup.ih(-1217660012), PathResolver.ma);
+                                string remotePath = PathResolver.GetServerPath(str4 + StringLookup.ih(-1217660012), PathResolver.UpdateFolder);
                                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
                                 buffer = client.ReadFile_ENC(remotePath);

@@ -6,12 +6,12 @@ internal static class PathResolver
     /// <summary>
     /// The storage server's folder that holds the update files.
     /// </summary>
-    public static string ma = "Update";
+    public static string UpdateFolder = "Update";
 
     /// <summary>
     /// The path of an update file on the storage server, as ReadFile_ENC takes it.
     /// </summary>
-    public static string mb(string fileName, string folder)
+    public static string GetServerPath(string fileName, string folder)
     {
         return Path.Combine(folder, fileName);
     }

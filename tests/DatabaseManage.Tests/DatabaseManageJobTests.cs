@@ -132,7 +132,7 @@ public class DatabaseManageJobTests
                 form.Close();
             };
             timer.Start();
-            AppRunner.gy();
+            AppRunner.Run();
             Assert.NotNull(form);
         });
     }

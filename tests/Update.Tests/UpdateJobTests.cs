@@ -27,7 +27,7 @@ public class UpdateJobTests
         JobProcess.Run(this, () =>
         {
             PlaceMainProgram();
-            AppRunner.gy();
+            AppRunner.Run();
             AssertMainProgramStarted();
             Assert.Empty(Application.OpenForms);
         });
@@ -141,11 +141,11 @@ public class UpdateJobTests
             client.AddReadFileEncCompleted((sender, e) => { answer = e; done.Set(); });
             using (StartServer("3", "Client.cfg", "Client.cfg"))
             {
-                client.ReadFileEncAsync(PathResolver.mb("Client.cfg-1217660012", PathResolver.ma));
+                client.ReadFileEncAsync(PathResolver.GetServerPath("Client.cfg-1217660012", PathResolver.UpdateFolder));
                 Assert.True(done.WaitOne(10000));
             }
             Assert.Equal("new Client.cfg", System.Text.Encoding.UTF8.GetString(answer.GetScan()));
-            client.ReadFileEncAsync(PathResolver.mb("Client.cfg-1217660012", PathResolver.ma));
+            client.ReadFileEncAsync(PathResolver.GetServerPath("Client.cfg-1217660012", PathResolver.UpdateFolder));
             Assert.True(done.WaitOne(10000));
             Assert.IsAssignableFrom<WebException>(answer.Error);
             Assert.Throws<TargetInvocationException>(() => answer.GetScan());
