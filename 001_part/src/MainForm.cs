@@ -51,11 +51,11 @@ public sealed class MainForm : Form
                 while (!reader.EndOfStream)
                 {
                     string item = reader.ReadLine();
-                    string str2 = Path.Combine(item, "VersionID.xml");
-                    string path = Path.Combine(item, "LocalDatabase");
+                    string versionFile = Path.Combine(item, "VersionID.xml");
+                    string databaseFolder = Path.Combine(item, "LocalDatabase");
                     // A folder must contain both VersionID.xml and LocalDatabase to be listed.
                     // Other lines stay in the file, only hidden.
-                    if (File.Exists(str2) && Directory.Exists(path))
+                    if (File.Exists(versionFile) && Directory.Exists(databaseFolder))
                     {
                         this.listBoxBackItems.Items.Add(item);
                     }
@@ -94,11 +94,10 @@ public sealed class MainForm : Form
                     {
                         this.toolProcess.Value = 40;
                         this.toolProcess.Focus();
-                        string watchPath = this.localDatabasePath;
-                        BackupFiles.DeleteFolder(watchPath);
+                        BackupFiles.DeleteFolder(this.localDatabasePath);
                         this.toolProcess.Value = 80;
                         this.toolProcess.Focus();
-                        BackupFiles.CreateFolder(watchPath);
+                        BackupFiles.CreateFolder(this.localDatabasePath);
                         this.toolProcess.Value = 90;
                         this.toolProcess.Focus();
                     }
@@ -137,9 +136,9 @@ public sealed class MainForm : Form
     {
         if (this.folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
         {
-            string str = Path.Combine(this.folderBrowserDialog.SelectedPath, "VersionID.xml");
-            string str2 = Path.Combine(this.folderBrowserDialog.SelectedPath, "LocalDatabase");
-            if (File.Exists(str) && Directory.Exists(str2))
+            string versionFile = Path.Combine(this.folderBrowserDialog.SelectedPath, "VersionID.xml");
+            string databaseFolder = Path.Combine(this.folderBrowserDialog.SelectedPath, "LocalDatabase");
+            if (File.Exists(versionFile) && Directory.Exists(databaseFolder))
             {
                 // The added folder goes only into the list box, not BackDir.txt. The next
                 // restore-tab selection or restart drops it. Selecting it lets Restore use it
@@ -158,8 +157,8 @@ public sealed class MainForm : Form
         try
         {
             this.toolProcess.Visible = true;
-            string fileName = this.textBoxFilesPath.Text.Trim();
-            if (fileName == string.Empty)
+            string backupFolder = this.textBoxFilesPath.Text.Trim();
+            if (backupFolder == string.Empty)
             {
                 MessageBox.Show("请先选择好要保存的目录!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -174,13 +173,13 @@ public sealed class MainForm : Form
                     this.toolProcess.Maximum = Convert.ToInt32(new DiskSpaceChecker().CountDatabaseEntries());
                     // Appends a six-digit yyMMdd stamp plus "_RALBEVEL". Two backups on the same
                     // day share a folder, overwrite its files and add a duplicate list line.
-                    fileName = Path.Combine(fileName, DateTime.Now.ToString("yyMMdd") + "_RALBEVEL");
-                    // Marker first; the database is copied and the folder listed only if it
+                    backupFolder = Path.Combine(backupFolder, DateTime.Now.ToString("yyMMdd") + "_RALBEVEL");
+                    // Version file first; the database is copied and the folder listed only if it
                     // succeeded.
-                    OperationResult result = this.WriteBackupMarker(fileName);
+                    OperationResult result = this.BackupVersionFile(backupFolder);
                     if (result.Succeeded)
                     {
-                        this.CopyDirectory(this.localDatabasePath, Path.Combine(fileName, "LocalDatabase"));
+                        this.CopyDirectory(this.localDatabasePath, Path.Combine(backupFolder, "LocalDatabase"));
                     }
                     else
                     {
@@ -191,7 +190,7 @@ public sealed class MainForm : Form
                     // already exist, or this throws.
                     using (StreamWriter writer = new StreamWriter(this.backupListPath, true))
                     {
-                        writer.WriteLine(fileName);
+                        writer.WriteLine(backupFolder);
                         writer.Flush();
                         writer.Close();
                     }
@@ -216,15 +215,15 @@ public sealed class MainForm : Form
     /// When GetVersionFilePath returns an empty string nothing is copied, and the new
     /// OperationResult is returned as constructed.
     /// </summary>
-    public OperationResult WriteBackupMarker(string filepath)
+    public OperationResult BackupVersionFile(string backupFolder)
     {
         OperationResult result = new OperationResult();
         try
         {
-            string str = new BackupLocator().GetVersionFilePath();
-            if (str != string.Empty)
+            string versionFile = new BackupLocator().GetVersionFilePath();
+            if (versionFile != string.Empty)
             {
-                result = BackupFiles.CopyFile(str, Path.Combine(filepath, "VersionID.xml"));
+                result = BackupFiles.CopyFile(versionFile, Path.Combine(backupFolder, "VersionID.xml"));
                 if (!result.Succeeded)
                 {
                     result.Message = "备份VersionID.xml出错:" + result.Message;
@@ -251,10 +250,10 @@ public sealed class MainForm : Form
                 }
                 else
                 {
-                    string path = this.listBoxBackItems.SelectedItem.ToString();
-                    string str2 = Path.Combine(path, "VersionID.xml");
-                    string str3 = Path.Combine(path, "LocalDatabase");
-                    if (!File.Exists(str2) || !Directory.Exists(str3))
+                    string backupFolder = this.listBoxBackItems.SelectedItem.ToString();
+                    string versionFile = Path.Combine(backupFolder, "VersionID.xml");
+                    string databaseFolder = Path.Combine(backupFolder, "LocalDatabase");
+                    if (!File.Exists(versionFile) || !Directory.Exists(databaseFolder))
                     {
                         MessageBox.Show("请选择正确的备份文件夹", "温馨提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -267,17 +266,15 @@ public sealed class MainForm : Form
                                 this.Cursor = Cursors.WaitCursor;
                                 this.statusStrip.Visible = true;
                                 this.toolProcess.Maximum = 100;
-                                // Despite the name, this copies the backup's VersionID.xml; its CopyFile
-                                // arguments are the reverse of WriteBackupMarker's. If it fails,
+                                // Copies the backup's VersionID.xml over the system's. If it fails,
                                 // the database folder is left untouched.
-                                OperationResult result = this.ValidateBackupFolder(Path.Combine(path, "VersionID.xml"));
+                                OperationResult result = this.RestoreVersionFile(versionFile);
                                 if (result.Succeeded)
                                 {
                                     this.toolProcess.Value = 2;
                                     this.statusStrip.Refresh();
                                     BackupFiles.DeleteFolder(this.localDatabasePath);
-                                    path = Path.Combine(path, "LocalDatabase");
-                                    this.CopyDirectory(path, this.localDatabasePath);
+                                    this.CopyDirectory(databaseFolder, this.localDatabasePath);
                                     this.toolProcess.Value = this.toolProcess.Maximum;
                                     MessageBox.Show("数据恢复成功！", this.Text, MessageBoxButtons.OK);
                                 }
@@ -307,13 +304,13 @@ public sealed class MainForm : Form
         }
     }
 
-    public OperationResult ValidateBackupFolder(string filepath)
+    public OperationResult RestoreVersionFile(string backupVersionFile)
     {
         OperationResult result = new OperationResult();
         try
         {
-            string str = new BackupLocator().GetVersionFilePath();
-            result = BackupFiles.CopyFile(filepath, str);
+            string versionFile = new BackupLocator().GetVersionFilePath();
+            result = BackupFiles.CopyFile(backupVersionFile, versionFile);
             if (!result.Succeeded)
             {
                 result.Message = "恢复VersionID.xml出错:" + result.Message;
@@ -345,12 +342,12 @@ public sealed class MainForm : Form
         {
             destinationFolder = destinationFolder + Path.DirectorySeparatorChar;
         }
-        foreach (string str in Directory.GetFiles(sourcePath))
+        foreach (string file in Directory.GetFiles(sourcePath))
         {
-            File.Copy(str, destinationFolder + Path.GetFileName(str), true);
+            File.Copy(file, destinationFolder + Path.GetFileName(file), true);
             // Copies get Normal attributes so a later overwriting File.Copy does not fail on a
             // read-only target.
-            File.SetAttributes(destinationFolder + Path.GetFileName(str), FileAttributes.Normal);
+            File.SetAttributes(destinationFolder + Path.GetFileName(file), FileAttributes.Normal);
             if (this.toolProcess.Value < this.toolProcess.Maximum)
             {
                 this.toolProcess.Value += 1;
@@ -358,7 +355,7 @@ public sealed class MainForm : Form
                 this.toolProcess.Focus();
             }
         }
-        foreach (string str2 in Directory.GetDirectories(sourcePath))
+        foreach (string folder in Directory.GetDirectories(sourcePath))
         {
             if (this.toolProcess.Value < this.toolProcess.Maximum)
             {
@@ -366,7 +363,7 @@ public sealed class MainForm : Form
                 this.statusStrip.Refresh();
                 this.toolProcess.Focus();
             }
-            CopyDirectory(str2, destinationFolder + Path.GetFileName(str2));
+            CopyDirectory(folder, destinationFolder + Path.GetFileName(folder));
         }
     }
 
@@ -393,13 +390,13 @@ public sealed class MainForm : Form
     /// </summary>
     public static bool TerminateConflictingProcesses()
     {
-        bool flag = true;
+        bool result = true;
         try
         {
             foreach (Process process in Process.GetProcesses())
             {
-                string str = "APP" + ".exe";
-                if (process.ProcessName.ToLower() + ".exe" == str.ToLower()
+                string mainAppName = "APP.exe";
+                if (process.ProcessName.ToLower() + ".exe" == mainAppName.ToLower()
                     && MessageBox.Show("检测到系统主程序app.exe正在运行，是否强制关闭以保证更新时数据的统一性？", "温馨提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     try
@@ -411,22 +408,22 @@ public sealed class MainForm : Form
                             process.Threads[j].Dispose();
                         }
                         process.Kill();
-                        flag = true;
+                        result = true;
                         break;
                     }
                     catch
                     {
-                        flag = false;
+                        result = false;
                         break;
                     }
                 }
-                if (flag)
+                if (result)
                 {
                     try
                     {
                         // 自动程序.exe is killed without asking, and any failure here is ignored.
-                        string str2 = "自动程序" + ".exe";
-                        if (process.ProcessName.ToLower() + ".exe" == str2.ToLower())
+                        string autoAppName = "自动程序.exe";
+                        if (process.ProcessName.ToLower() + ".exe" == autoAppName.ToLower())
                         {
                             for (int i = 0; i < process.Threads.Count; i++)
                             {
@@ -440,7 +437,7 @@ public sealed class MainForm : Form
                     }
                 }
             }
-            return flag;
+            return result;
         }
         catch
         {
@@ -464,9 +461,9 @@ public sealed class MainForm : Form
                     while (!reader.EndOfStream)
                     {
                         string item = reader.ReadLine();
-                        string str2 = Path.Combine(item, "VersionID.xml");
-                        string path = Path.Combine(item, "LocalDatabase");
-                        if (File.Exists(str2) && Directory.Exists(path))
+                        string versionFile = Path.Combine(item, "VersionID.xml");
+                        string databaseFolder = Path.Combine(item, "LocalDatabase");
+                        if (File.Exists(versionFile) && Directory.Exists(databaseFolder))
                         {
                             this.listBoxBackItems.Items.Add(item);
                         }
