@@ -32,7 +32,6 @@ public sealed class MainForm : System.Windows.Forms.Form
 
     private bool KillRunningApps()
     {
-        int index;
         bool result = false;
         try
         {
@@ -48,7 +47,7 @@ public sealed class MainForm : System.Windows.Forms.Form
                     {
                         if (!p.HasExited)
                         {
-                            for (index = 0; index < p.Threads.Count; index++)
+                            for (int index = 0; index < p.Threads.Count; index++)
                             {
                                 p.Threads[index].Dispose();
                             }
@@ -72,7 +71,6 @@ public sealed class MainForm : System.Windows.Forms.Form
 
     private bool KillMainApp()
     {
-        int index;
         bool result = false;
         try
         {
@@ -86,7 +84,7 @@ public sealed class MainForm : System.Windows.Forms.Form
                     {
                         if (!p.HasExited)
                         {
-                            for (index = 0; index < p.Threads.Count; index++)
+                            for (int index = 0; index < p.Threads.Count; index++)
                             {
                                 p.Threads[index].Dispose();
                             }
@@ -111,7 +109,6 @@ public sealed class MainForm : System.Windows.Forms.Form
     private void StartTimer_Tick(object sender, EventArgs e)
     {
         this.startTimer.Enabled = false;
-        int index;
         StorageServiceClient client = new StorageServiceClient();
         System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
         string version = string.Empty;
@@ -128,53 +125,43 @@ public sealed class MainForm : System.Windows.Forms.Form
             System.Windows.Forms.Cursor.Current = Cursors.Default;
             if (!string.IsNullOrEmpty(version))
             {
-                string filepath;
+                string filePaths;
                 Version versionValue;
                 System.Diagnostics.FileVersionInfo fvi;
                 byte[] buffer;
-                FileStream stream2;
 
                 fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(Application.StartupPath + StringLookup.ih(-1217660897), StringLookup.ih(-1217660751)));
 
-                index = fvi.FileMajorPart;
-                var Major = index.ToString();
-
-                index = fvi.FileMinorPart;
-                var minor = index.ToString();
-
-                index = fvi.FileBuildPart;
-                var build = index.ToString();
-
-                versionValue = new Version(Major + "." + minor + "." + build);
+                versionValue = new Version(fvi.FileMajorPart, fvi.FileMinorPart, fvi.FileBuildPart);
                 string[] versionParts = version.Split(new string[] { StringLookup.ih(-1217660919) }, StringSplitOptions.None);
                 if (new Version(string.Join(".", versionParts) + (versionParts.Length == 1 ? ".0" : string.Empty)) > versionValue)
                 {
                     this.statusLabel.Text = StringLookup.ih(-1217660927);
                     this.KillRunningApps();
 
-                    this.refreshHandler.DynamicInvoke(new object[0]);
+                    this.refreshHandler();
 
                     System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
                     if (String.IsNullOrEmpty(ReadConfigText()))
-                        filepath = client.GetUpdateFilePaths(StringLookup.ih(-1217660838));
+                        filePaths = client.GetUpdateFilePaths(StringLookup.ih(-1217660838));
                     else
-                        filepath = client.GetUpdateFilePaths_ScannerProvider(StringLookup.ih(-1217660859));
+                        filePaths = client.GetUpdateFilePaths_ScannerProvider(StringLookup.ih(-1217660859));
 
                     this.Cursor = Cursors.Default;
                     this.KillRunningApps();
-                    if (filepath.StartsWith(StringLookup.ih(-1217660810)))
+                    if (filePaths.StartsWith(StringLookup.ih(-1217660810)))
                     {
-                        this.statusLabel.Text = StringLookup.ih(-1217660817) + filepath;
+                        this.statusLabel.Text = StringLookup.ih(-1217660817) + filePaths;
                     }
                     else
                     {
                         KillRunningApps();
-                        foreach (string str4 in filepath.Split(new string[] { StringLookup.ih(-1217660004) }, StringSplitOptions.None))
+                        foreach (string updateFile in filePaths.Split(new string[] { StringLookup.ih(-1217660004) }, StringSplitOptions.None))
                         {
-                            if (!string.IsNullOrEmpty(str4))
+                            if (!string.IsNullOrEmpty(updateFile))
                             {
-                                string remotePath = PathResolver.GetServerPath(str4 + StringLookup.ih(-1217660012), PathResolver.UpdateFolder);
+                                string remotePath = PathResolver.GetServerPath(updateFile + StringLookup.ih(-1217660012), PathResolver.UpdateFolder);
                                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
                                 buffer = client.ReadFile_ENC(remotePath);
@@ -187,15 +174,14 @@ public sealed class MainForm : System.Windows.Forms.Form
                                 }
                                 else
                                 {
-                                    var saveFilePath = Path.Combine(Application.StartupPath + StringLookup.ih(-1217660897), Path.GetFileName(str4));
+                                    var saveFilePath = Path.Combine(Application.StartupPath + StringLookup.ih(-1217660897), Path.GetFileName(updateFile));
                                     File.Delete(saveFilePath);
-                                    stream2 = new FileStream(saveFilePath, FileMode.Create);
-                                    using (stream2)
+                                    using (FileStream stream = new FileStream(saveFilePath, FileMode.Create))
                                     {
-                                        stream2.Write(buffer, 0, buffer.Length);
+                                        stream.Write(buffer, 0, buffer.Length);
                                         buffer = null;
-                                        stream2.Flush();
-                                        stream2.Close();
+                                        stream.Flush();
+                                        stream.Close();
                                     }
                                 }
                             }
@@ -218,17 +204,16 @@ public sealed class MainForm : System.Windows.Forms.Form
 
     public string ReadConfigText()
     {
-        string mainAPPName = string.Empty;
+        string configText = string.Empty;
         try
         {
             string fileName = Path.Combine(Application.StartupPath, StringLookup.ih(-1217660107));
             if (File.Exists(fileName))
             {
-                StreamReader reader = new StreamReader(fileName);
-                using (reader)
+                using (StreamReader reader = new StreamReader(fileName))
                 {
-                    mainAPPName = reader.ReadToEnd();
-                    mainAPPName = mainAPPName.TrimEnd(new char[0]);
+                    configText = reader.ReadToEnd();
+                    configText = configText.TrimEnd();
                     reader.Close();
                 }
             }
@@ -237,7 +222,7 @@ public sealed class MainForm : System.Windows.Forms.Form
         {
             System.Windows.Forms.MessageBox.Show(exception.Message, StringLookup.ih(-1217660144), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
-        return mainAPPName;
+        return configText;
     }
 
     protected override void Dispose(bool disposing)
