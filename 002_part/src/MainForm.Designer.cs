@@ -243,9 +243,9 @@ public sealed class MainForm : System.Windows.Forms.Form
         this.iconPanel = new System.Windows.Forms.Panel();
         this.SuspendLayout();
 
-        this.statusLabel.Location = new System.Drawing.Point(100, 0x2b);
+        this.statusLabel.Location = new System.Drawing.Point(100, 43);
         this.statusLabel.Name = StringLookup.ih(-1217660072);
-        this.statusLabel.Size = new System.Drawing.Size(0x138, 0x2d);
+        this.statusLabel.Size = new System.Drawing.Size(312, 45);
         this.statusLabel.TabIndex = 1;
         this.statusLabel.Text = StringLookup.ih(-1217660075);
 
@@ -254,14 +254,14 @@ public sealed class MainForm : System.Windows.Forms.Form
 
         this.iconPanel.BackgroundImage = (System.Drawing.Image)resources.GetObject(StringLookup.ih(-1217660054));
         this.iconPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-        this.iconPanel.Location = new System.Drawing.Point(0x44, 40);
+        this.iconPanel.Location = new System.Drawing.Point(68, 40);
         this.iconPanel.Name = StringLookup.ih(-1217660265);
-        this.iconPanel.Size = new System.Drawing.Size(0x1a, 0x15);
+        this.iconPanel.Size = new System.Drawing.Size(26, 21);
         this.iconPanel.TabIndex = 2;
 
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
         this.BackColor = System.Drawing.Color.White;
-        this.ClientSize = new System.Drawing.Size(0x1bb, 0x7b);
+        this.ClientSize = new System.Drawing.Size(443, 123);
         this.Controls.Add(this.iconPanel);
         this.Controls.Add(this.statusLabel);
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
