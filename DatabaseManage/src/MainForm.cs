@@ -76,8 +76,8 @@ public sealed class MainForm : Form
             this.toolProcess.Visible = true;
             this.Cursor = Cursors.WaitCursor;
             this.toolProcess.Maximum = 100;
-            // When server clearing is requested and the server's data is not cleared, only the warning
-            // is shown; no data is touched and no success message appears.
+            // When server clearing is requested and the server's data is not cleared, only the
+            // warning is shown; no data is touched and no success message appears.
             if (this.checkClearOnLineData.Checked && !new EnvironmentChecker().IsServerDataCleared())
             {
                 MessageBox.Show("您选择了清空服务器上的数据，但服务器数据按已经删除完了，\r\n请先到服务器检查，如操作失败或网断开，要重新启动主服因和文件服务器\r\n再重新清空服务器上的数据，否则不能同生产机上的数据和服务器\r\n内的数据进行保持一致!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);

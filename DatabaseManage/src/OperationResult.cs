@@ -1,5 +1,5 @@
 /// <summary>
-/// The outcome of one backup step: Succeeded tells whether it succeeded, Message holds the message.
+/// The outcome of one backup step: whether it succeeded, and the error message when it did not.
 /// </summary>
 public sealed class OperationResult
 {
